@@ -638,6 +638,717 @@ namespace ValdaLia.linnpo {
             }
         }
     }
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.233")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://api.linnlive.com/purchaseorder")]
+    public class GenericResponse {
+        
+        private bool isErrorField;
+        
+        private string errorField;
+        
+        public bool IsError {
+            get {
+                return this.isErrorField;
+            }
+            set {
+                this.isErrorField = value;
+            }
+        }
+        
+        public string Error {
+            get {
+                return this.errorField;
+            }
+            set {
+                this.errorField = value;
+            }
+        }
+    }
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.233")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://api.linnlive.com/purchaseorder")]
+    public class PurchaseOrderListResponse : GenericResponse {
+        
+        private PurchaseOrder[] poListField;
+        
+        public PurchaseOrder[] poList {
+            get {
+                return this.poListField;
+            }
+            set {
+                this.poListField = value;
+            }
+        }
+    }
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.233")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://api.linnlive.com/purchaseorder")]
+    public class PurchaseOrder {
+        
+        private System.Guid pkPurchaseIDField;
+        
+        private string externalInvoiceNumberField;
+        
+        private string supplierReferenceNumberField;
+        
+        private System.DateTime dateOfPurchaseField;
+        
+        private string statusField;
+        
+        private string locationNameField;
+        
+        private PurchaseOrderItem[] itemsField;
+        
+        private PurchaseOrderAuditItem[] auditItemsField;
+        
+        private PurchaseOrderNote[] notesField;
+        
+        public System.Guid pkPurchaseID {
+            get {
+                return this.pkPurchaseIDField;
+            }
+            set {
+                this.pkPurchaseIDField = value;
+            }
+        }
+        
+        public string ExternalInvoiceNumber {
+            get {
+                return this.externalInvoiceNumberField;
+            }
+            set {
+                this.externalInvoiceNumberField = value;
+            }
+        }
+        
+        public string SupplierReferenceNumber {
+            get {
+                return this.supplierReferenceNumberField;
+            }
+            set {
+                this.supplierReferenceNumberField = value;
+            }
+        }
+        
+        public System.DateTime DateOfPurchase {
+            get {
+                return this.dateOfPurchaseField;
+            }
+            set {
+                this.dateOfPurchaseField = value;
+            }
+        }
+        
+        public string Status {
+            get {
+                return this.statusField;
+            }
+            set {
+                this.statusField = value;
+            }
+        }
+        
+        public string LocationName {
+            get {
+                return this.locationNameField;
+            }
+            set {
+                this.locationNameField = value;
+            }
+        }
+        
+        public PurchaseOrderItem[] items {
+            get {
+                return this.itemsField;
+            }
+            set {
+                this.itemsField = value;
+            }
+        }
+        
+        public PurchaseOrderAuditItem[] AuditItems {
+            get {
+                return this.auditItemsField;
+            }
+            set {
+                this.auditItemsField = value;
+            }
+        }
+        
+        public PurchaseOrderNote[] Notes {
+            get {
+                return this.notesField;
+            }
+            set {
+                this.notesField = value;
+            }
+        }
+    }
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.233")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://api.linnlive.com/purchaseorder")]
+    public class PurchaseOrderItem {
+        
+        private System.Guid pkPurchaseItemIdField;
+        
+        private System.Guid pkStockItemIdField;
+        
+        private string sKUField;
+        
+        private int quantityField;
+        
+        private int deliveredField;
+        
+        public System.Guid pkPurchaseItemId {
+            get {
+                return this.pkPurchaseItemIdField;
+            }
+            set {
+                this.pkPurchaseItemIdField = value;
+            }
+        }
+        
+        public System.Guid pkStockItemId {
+            get {
+                return this.pkStockItemIdField;
+            }
+            set {
+                this.pkStockItemIdField = value;
+            }
+        }
+        
+        public string SKU {
+            get {
+                return this.sKUField;
+            }
+            set {
+                this.sKUField = value;
+            }
+        }
+        
+        public int Quantity {
+            get {
+                return this.quantityField;
+            }
+            set {
+                this.quantityField = value;
+            }
+        }
+        
+        public int Delivered {
+            get {
+                return this.deliveredField;
+            }
+            set {
+                this.deliveredField = value;
+            }
+        }
+    }
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.233")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://api.linnlive.com/purchaseorder")]
+    public class PurchaseOrderNote {
+        
+        private string noteField;
+        
+        private System.DateTime noteDateTimeField;
+        
+        public string Note {
+            get {
+                return this.noteField;
+            }
+            set {
+                this.noteField = value;
+            }
+        }
+        
+        public System.DateTime NoteDateTime {
+            get {
+                return this.noteDateTimeField;
+            }
+            set {
+                this.noteDateTimeField = value;
+            }
+        }
+    }
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.233")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://api.linnlive.com/purchaseorder")]
+    public class PurchaseOrderAuditItem {
+        
+        private string purchaseOrderNumberField;
+        
+        private string auditTypeField;
+        
+        private string noteField;
+        
+        private string tagField;
+        
+        private System.DateTime dateStampField;
+        
+        public string PurchaseOrderNumber {
+            get {
+                return this.purchaseOrderNumberField;
+            }
+            set {
+                this.purchaseOrderNumberField = value;
+            }
+        }
+        
+        public string AuditType {
+            get {
+                return this.auditTypeField;
+            }
+            set {
+                this.auditTypeField = value;
+            }
+        }
+        
+        public string Note {
+            get {
+                return this.noteField;
+            }
+            set {
+                this.noteField = value;
+            }
+        }
+        
+        public string Tag {
+            get {
+                return this.tagField;
+            }
+            set {
+                this.tagField = value;
+            }
+        }
+        
+        public System.DateTime DateStamp {
+            get {
+                return this.dateStampField;
+            }
+            set {
+                this.dateStampField = value;
+            }
+        }
+    }
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.233")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://api.linnlive.com/purchaseorder")]
+    public class PurchaseItemDeliveredRequest {
+        
+        private System.Guid pkPurchaseOrderIdField;
+        
+        private bool isSetpkPurchaseOrderIdField;
+        
+        private string purchaseOrderNumberField;
+        
+        private bool isSetPurchaseOrderNumberField;
+        
+        private string supplierReferenceNumberField;
+        
+        private bool isSetSupplierReferenceNumberField;
+        
+        private System.Guid pkPurchaseOrderItemIdField;
+        
+        private bool isSetpkPurchaseOrderItemIdField;
+        
+        private System.Guid pkStockItemIdField;
+        
+        private bool isSetpkStockItemIdField;
+        
+        private string sKUField;
+        
+        private bool isSetSKUField;
+        
+        private int quantityField;
+        
+        private bool optionDeliverToStockField;
+        
+        private bool addToPurchaseOrderIfNotExistsField;
+        
+        public System.Guid pkPurchaseOrderId {
+            get {
+                return this.pkPurchaseOrderIdField;
+            }
+            set {
+                this.pkPurchaseOrderIdField = value;
+            }
+        }
+        
+        public bool IsSetpkPurchaseOrderId {
+            get {
+                return this.isSetpkPurchaseOrderIdField;
+            }
+            set {
+                this.isSetpkPurchaseOrderIdField = value;
+            }
+        }
+        
+        public string PurchaseOrderNumber {
+            get {
+                return this.purchaseOrderNumberField;
+            }
+            set {
+                this.purchaseOrderNumberField = value;
+            }
+        }
+        
+        public bool IsSetPurchaseOrderNumber {
+            get {
+                return this.isSetPurchaseOrderNumberField;
+            }
+            set {
+                this.isSetPurchaseOrderNumberField = value;
+            }
+        }
+        
+        public string SupplierReferenceNumber {
+            get {
+                return this.supplierReferenceNumberField;
+            }
+            set {
+                this.supplierReferenceNumberField = value;
+            }
+        }
+        
+        public bool IsSetSupplierReferenceNumber {
+            get {
+                return this.isSetSupplierReferenceNumberField;
+            }
+            set {
+                this.isSetSupplierReferenceNumberField = value;
+            }
+        }
+        
+        public System.Guid pkPurchaseOrderItemId {
+            get {
+                return this.pkPurchaseOrderItemIdField;
+            }
+            set {
+                this.pkPurchaseOrderItemIdField = value;
+            }
+        }
+        
+        public bool IsSetpkPurchaseOrderItemId {
+            get {
+                return this.isSetpkPurchaseOrderItemIdField;
+            }
+            set {
+                this.isSetpkPurchaseOrderItemIdField = value;
+            }
+        }
+        
+        public System.Guid pkStockItemId {
+            get {
+                return this.pkStockItemIdField;
+            }
+            set {
+                this.pkStockItemIdField = value;
+            }
+        }
+        
+        public bool IsSetpkStockItemId {
+            get {
+                return this.isSetpkStockItemIdField;
+            }
+            set {
+                this.isSetpkStockItemIdField = value;
+            }
+        }
+        
+        public string SKU {
+            get {
+                return this.sKUField;
+            }
+            set {
+                this.sKUField = value;
+            }
+        }
+        
+        public bool IsSetSKU {
+            get {
+                return this.isSetSKUField;
+            }
+            set {
+                this.isSetSKUField = value;
+            }
+        }
+        
+        public int Quantity {
+            get {
+                return this.quantityField;
+            }
+            set {
+                this.quantityField = value;
+            }
+        }
+        
+        public bool OptionDeliverToStock {
+            get {
+                return this.optionDeliverToStockField;
+            }
+            set {
+                this.optionDeliverToStockField = value;
+            }
+        }
+        
+        public bool AddToPurchaseOrderIfNotExists {
+            get {
+                return this.addToPurchaseOrderIfNotExistsField;
+            }
+            set {
+                this.addToPurchaseOrderIfNotExistsField = value;
+            }
+        }
+    }
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.233")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://api.linnlive.com/purchaseorder")]
+    public class PurchaseItemDeliveredResponse : PurchaseItemDeliveredRequest {
+        
+        private bool isErrorField;
+        
+        private string errorField;
+        
+        public bool IsError {
+            get {
+                return this.isErrorField;
+            }
+            set {
+                this.isErrorField = value;
+            }
+        }
+        
+        public string Error {
+            get {
+                return this.errorField;
+            }
+            set {
+                this.errorField = value;
+            }
+        }
+    }
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.233")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://api.linnlive.com/purchaseorder")]
+    public class PurchaseOrderItemDeliveredResponse : GenericResponse {
+    }
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.233")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://api.linnlive.com/purchaseorder")]
+    public class GenericTypedResponseOfListOfPurchaseItemDeliveredResponse : GenericResponse {
+        
+        private PurchaseItemDeliveredResponse[] dataObjField;
+        
+        public PurchaseItemDeliveredResponse[] DataObj {
+            get {
+                return this.dataObjField;
+            }
+            set {
+                this.dataObjField = value;
+            }
+        }
+    }
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.233")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://api.linnlive.com/purchaseorder")]
+    public class GenericTypedResponseOfListOfPurchaseOrderAuditItem : GenericResponse {
+        
+        private PurchaseOrderAuditItem[] dataObjField;
+        
+        public PurchaseOrderAuditItem[] DataObj {
+            get {
+                return this.dataObjField;
+            }
+            set {
+                this.dataObjField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.1")]
+    public delegate void GetFilteredPoListCompletedEventHandler(object sender, GetFilteredPoListCompletedEventArgs e);
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.1")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class GetFilteredPoListCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal GetFilteredPoListCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public PurchaseOrderListResponse Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((PurchaseOrderListResponse)(this.results[0]));
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.1")]
+    public delegate void GetPoListCompletedEventHandler(object sender, GetPoListCompletedEventArgs e);
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.1")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class GetPoListCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal GetPoListCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public PurchaseOrderListResponse Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((PurchaseOrderListResponse)(this.results[0]));
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.1")]
+    public delegate void Get_PurchaseOrderCompletedEventHandler(object sender, Get_PurchaseOrderCompletedEventArgs e);
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.1")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class Get_PurchaseOrderCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal Get_PurchaseOrderCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public PurchaseOrderListResponse Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((PurchaseOrderListResponse)(this.results[0]));
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.1")]
+    public delegate void Action_PurchaseOrderItemDeliveredCompletedEventHandler(object sender, Action_PurchaseOrderItemDeliveredCompletedEventArgs e);
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.1")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class Action_PurchaseOrderItemDeliveredCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal Action_PurchaseOrderItemDeliveredCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public PurchaseOrderItemDeliveredResponse Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((PurchaseOrderItemDeliveredResponse)(this.results[0]));
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.1")]
+    public delegate void Action_BatchPurchaseOrderItemDeliveredCompletedEventHandler(object sender, Action_BatchPurchaseOrderItemDeliveredCompletedEventArgs e);
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.1")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class Action_BatchPurchaseOrderItemDeliveredCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal Action_BatchPurchaseOrderItemDeliveredCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public GenericTypedResponseOfListOfPurchaseItemDeliveredResponse Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((GenericTypedResponseOfListOfPurchaseItemDeliveredResponse)(this.results[0]));
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.1")]
+    public delegate void LockPurchaseOrderCompletedEventHandler(object sender, LockPurchaseOrderCompletedEventArgs e);
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.1")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class LockPurchaseOrderCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal LockPurchaseOrderCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public GenericResponse Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((GenericResponse)(this.results[0]));
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.1")]
+    public delegate void Add_PurchaseOrderAuditTrailCompletedEventHandler(object sender, Add_PurchaseOrderAuditTrailCompletedEventArgs e);
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.1")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class Add_PurchaseOrderAuditTrailCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal Add_PurchaseOrderAuditTrailCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public GenericTypedResponseOfListOfPurchaseOrderAuditItem Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((GenericTypedResponseOfListOfPurchaseOrderAuditItem)(this.results[0]));
+            }
+        }
+    }
 }
 
 #pragma warning restore 1591
