@@ -1,4 +1,38 @@
 namespace ValdaLia.galnevo {
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.1")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Web.Services.WebServiceBindingAttribute(Name="orderSoap", Namespace="http://api.linnlive.com/order")]
+    public class order : System.Web.Services.Protocols.SoapHttpClientProtocol {
+        
+        public order() {
+            this.Url = global::ValdaLia.Properties.Settings.Default.ValdaLia_galnevo_order;
+        }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://api.linnlive.com/order/AddNewOrder", RequestNamespace="http://api.linnlive.com/order", ResponseNamespace="http://api.linnlive.com/order", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public GenericResponse AddNewOrder(string token, Order order) {
+            object[] results = this.Invoke("AddNewOrder", new object[] {
+                        token,
+                        order});
+            return ((GenericResponse)(results[0]));
+        }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://api.linnlive.com/order/UpdateOrder", RequestNamespace="http://api.linnlive.com/order", ResponseNamespace="http://api.linnlive.com/order", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public GenericResponse UpdateOrder(string token, Order order) {
+            object[] results = this.Invoke("UpdateOrder", new object[] {
+                        token,
+                        order});
+            return ((GenericResponse)(results[0]));
+        }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://api.linnlive.com/order/GetOrders", RequestNamespace="http://api.linnlive.com/order", ResponseNamespace="http://api.linnlive.com/order", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public GenericTypedResponseOfListOfOrder GetOrders(string token, GetOrdersFilter filter) {
+            object[] results = this.Invoke("GetOrders", new object[] {
+                        token,
+                        filter});
+            return ((GenericTypedResponseOfListOfOrder)(results[0]));
+        }
+    }
 }
 namespace ValdaLia.galnevo {
     using System.Diagnostics;
@@ -1595,5 +1629,473 @@ namespace ValdaLia.galnevo {
                 this.partShippedQtyField = value;
             }
         }
+    }
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.233")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://api.linnlive.com/order")]
+    public partial class GenericResponse {
+        
+        private bool isErrorField;
+        
+        private int errorNumField;
+        
+        private string errorField;
+        
+        public bool IsError {
+            get {
+                return this.isErrorField;
+            }
+            set {
+                this.isErrorField = value;
+            }
+        }
+        
+        public int ErrorNum {
+            get {
+                return this.errorNumField;
+            }
+            set {
+                this.errorNumField = value;
+            }
+        }
+        
+        public string Error {
+            get {
+                return this.errorField;
+            }
+            set {
+                this.errorField = value;
+            }
+        }
+    }
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.233")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://api.linnlive.com/order")]
+    public partial class GenericTypedResponseOfListOfOrder : GenericResponse {
+        
+        private Order[] dataObjField;
+        
+        public Order[] DataObj {
+            get {
+                return this.dataObjField;
+            }
+            set {
+                this.dataObjField = value;
+            }
+        }
+    }
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.233")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://api.linnlive.com/order")]
+    public partial class Order {
+        
+        private System.Guid pkOrderIdField;
+        
+        private int orderIdField;
+        
+        private string referenceNumberField;
+        
+        private System.DateTime orderDateField;
+        
+        private int statusField;
+        
+        private string sourceField;
+        
+        private string subSourceField;
+        
+        private string fullNameField;
+        
+        private string emailField;
+        
+        private string buyerPhoneNumberField;
+        
+        private Address shippingAddressField;
+        
+        private Address billingAddressField;
+        
+        private string postalServiceNameField;
+        
+        private string packagingGroupField;
+        
+        private double postageCostField;
+        
+        private string shippingTrackingNumberField;
+        
+        private string bankNameField;
+        
+        private string currencyCodeField;
+        
+        private OrderItem[] orderItemsField;
+        
+        private OrderNotes[] orderNotesField;
+        
+        private OrderAudit[] auditField;
+        
+        private OrderItemReturn[] returnsField;
+        
+        private WebBoolean containsAuditField;
+        
+        private WebBoolean containsOrderNotesField;
+        
+        private WebBoolean containsReturnsField;
+        
+        public System.Guid pkOrderId {
+            get {
+                return this.pkOrderIdField;
+            }
+            set {
+                this.pkOrderIdField = value;
+            }
+        }
+        
+        public int OrderId {
+            get {
+                return this.orderIdField;
+            }
+            set {
+                this.orderIdField = value;
+            }
+        }
+        
+        public string ReferenceNumber {
+            get {
+                return this.referenceNumberField;
+            }
+            set {
+                this.referenceNumberField = value;
+            }
+        }
+        
+        public System.DateTime OrderDate {
+            get {
+                return this.orderDateField;
+            }
+            set {
+                this.orderDateField = value;
+            }
+        }
+        
+        public int Status {
+            get {
+                return this.statusField;
+            }
+            set {
+                this.statusField = value;
+            }
+        }
+        
+        public string Source {
+            get {
+                return this.sourceField;
+            }
+            set {
+                this.sourceField = value;
+            }
+        }
+        
+        public string SubSource {
+            get {
+                return this.subSourceField;
+            }
+            set {
+                this.subSourceField = value;
+            }
+        }
+        
+        public string FullName {
+            get {
+                return this.fullNameField;
+            }
+            set {
+                this.fullNameField = value;
+            }
+        }
+        
+        public string Email {
+            get {
+                return this.emailField;
+            }
+            set {
+                this.emailField = value;
+            }
+        }
+        
+        public string BuyerPhoneNumber {
+            get {
+                return this.buyerPhoneNumberField;
+            }
+            set {
+                this.buyerPhoneNumberField = value;
+            }
+        }
+        
+        public Address ShippingAddress {
+            get {
+                return this.shippingAddressField;
+            }
+            set {
+                this.shippingAddressField = value;
+            }
+        }
+        
+        public Address BillingAddress {
+            get {
+                return this.billingAddressField;
+            }
+            set {
+                this.billingAddressField = value;
+            }
+        }
+        
+        public string PostalServiceName {
+            get {
+                return this.postalServiceNameField;
+            }
+            set {
+                this.postalServiceNameField = value;
+            }
+        }
+        
+        public string PackagingGroup {
+            get {
+                return this.packagingGroupField;
+            }
+            set {
+                this.packagingGroupField = value;
+            }
+        }
+        
+        public double PostageCost {
+            get {
+                return this.postageCostField;
+            }
+            set {
+                this.postageCostField = value;
+            }
+        }
+        
+        public string ShippingTrackingNumber {
+            get {
+                return this.shippingTrackingNumberField;
+            }
+            set {
+                this.shippingTrackingNumberField = value;
+            }
+        }
+        
+        public string BankName {
+            get {
+                return this.bankNameField;
+            }
+            set {
+                this.bankNameField = value;
+            }
+        }
+        
+        public string CurrencyCode {
+            get {
+                return this.currencyCodeField;
+            }
+            set {
+                this.currencyCodeField = value;
+            }
+        }
+        
+        public OrderItem[] OrderItems {
+            get {
+                return this.orderItemsField;
+            }
+            set {
+                this.orderItemsField = value;
+            }
+        }
+        
+        public OrderNotes[] OrderNotes {
+            get {
+                return this.orderNotesField;
+            }
+            set {
+                this.orderNotesField = value;
+            }
+        }
+        
+        public OrderAudit[] Audit {
+            get {
+                return this.auditField;
+            }
+            set {
+                this.auditField = value;
+            }
+        }
+        
+        public OrderItemReturn[] Returns {
+            get {
+                return this.returnsField;
+            }
+            set {
+                this.returnsField = value;
+            }
+        }
+        
+        public WebBoolean ContainsAudit {
+            get {
+                return this.containsAuditField;
+            }
+            set {
+                this.containsAuditField = value;
+            }
+        }
+        
+        public WebBoolean ContainsOrderNotes {
+            get {
+                return this.containsOrderNotesField;
+            }
+            set {
+                this.containsOrderNotesField = value;
+            }
+        }
+        
+        public WebBoolean ContainsReturns {
+            get {
+                return this.containsReturnsField;
+            }
+            set {
+                this.containsReturnsField = value;
+            }
+        }
+    }
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.233")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://api.linnlive.com/order")]
+    public partial class Address {
+        
+        private string nameField;
+        
+        private string companyField;
+        
+        private string address1Field;
+        
+        private string address2Field;
+        
+        private string address3Field;
+        
+        private string townField;
+        
+        private string regionField;
+        
+        private string postCodeField;
+        
+        private string countryNameField;
+        
+        public string Name {
+            get {
+                return this.nameField;
+            }
+            set {
+                this.nameField = value;
+            }
+        }
+        
+        public string Company {
+            get {
+                return this.companyField;
+            }
+            set {
+                this.companyField = value;
+            }
+        }
+        
+        public string Address1 {
+            get {
+                return this.address1Field;
+            }
+            set {
+                this.address1Field = value;
+            }
+        }
+        
+        public string Address2 {
+            get {
+                return this.address2Field;
+            }
+            set {
+                this.address2Field = value;
+            }
+        }
+        
+        public string Address3 {
+            get {
+                return this.address3Field;
+            }
+            set {
+                this.address3Field = value;
+            }
+        }
+        
+        public string Town {
+            get {
+                return this.townField;
+            }
+            set {
+                this.townField = value;
+            }
+        }
+        
+        public string Region {
+            get {
+                return this.regionField;
+            }
+            set {
+                this.regionField = value;
+            }
+        }
+        
+        public string PostCode {
+            get {
+                return this.postCodeField;
+            }
+            set {
+                this.postCodeField = value;
+            }
+        }
+        
+        public string CountryName {
+            get {
+                return this.countryNameField;
+            }
+            set {
+                this.countryNameField = value;
+            }
+        }
+    }
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.233")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://api.linnlive.com/order")]
+    public enum WebBoolean {
+        
+        TRUE,
+        
+        FALSE,
+        
+        NOTLOADED,
+    }
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.233")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://api.linnlive.com/order")]
+    public enum OrderDetailLevel {
+        
+        AUDIT,
+        
+        ORDERNOTES,
+        
+        RETURNS,
     }
 }
