@@ -74,11 +74,11 @@ namespace ValdaLia
         private OrderItemLookup lookup;
         private OrderNotes notes;
 
-        private Order editOrder;
+        private galnevo.Order editOrder;
 
         
 
-        public AddNewOrder(string URL, string Token, Order edit = null)
+        public AddNewOrder(string URL, string Token, galnevo.Order edit = null)
         {
             InitializeComponent();
 
@@ -265,7 +265,7 @@ namespace ValdaLia
         private void btnCreateOrder_Click(object sender, EventArgs e)
         {
             
-            Order newOrder = new Order();
+            galnevo.Order newOrder = new galnevo.Order();
 
             Address shippingAddress = new Address();
 

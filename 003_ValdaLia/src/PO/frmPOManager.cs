@@ -47,7 +47,7 @@ namespace ValdaLia.PO
 
             if (resp.IsError)
             {
-                throw new Exception(resp2.Error);
+                throw new Exception(resp.Error);
             }
 
             cbType.DisplayMember = "AuditDescription";
