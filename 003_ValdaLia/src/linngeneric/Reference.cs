@@ -46,17 +46,18 @@ namespace ValdaLia.linngeneric {
             return ((GenericTypedResponseOfListOfPurchaseOrderAuditType)(results[0]));
         }
     }
-    
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.233")]
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://api.linnlive.com/generic")]
-    public partial class GenericResponse {
+    public partial class GenericTypedResponseOfArrayOfPostalService {
         
         private bool isErrorField;
         
         private string errorField;
+        
+        private PostalService[] dataObjField;
         
         public bool IsError {
             get {
@@ -75,15 +76,6 @@ namespace ValdaLia.linngeneric {
                 this.errorField = value;
             }
         }
-    }
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.233")]
-    [System.SerializableAttribute()]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://api.linnlive.com/generic")]
-    public partial class GenericTypedResponseOfArrayOfPostalService : GenericResponse {
-        
-        private PostalService[] dataObjField;
         
         public PostalService[] DataObj {
             get {
@@ -128,9 +120,31 @@ namespace ValdaLia.linngeneric {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://api.linnlive.com/generic")]
-    public partial class GenericTypedResponseOfArrayOfPackageGroup : GenericResponse {
+    public partial class GenericTypedResponseOfArrayOfPackageGroup {
+        
+        private bool isErrorField;
+        
+        private string errorField;
         
         private PackageGroup[] dataObjField;
+        
+        public bool IsError {
+            get {
+                return this.isErrorField;
+            }
+            set {
+                this.isErrorField = value;
+            }
+        }
+        
+        public string Error {
+            get {
+                return this.errorField;
+            }
+            set {
+                this.errorField = value;
+            }
+        }
         
         public PackageGroup[] DataObj {
             get {
@@ -175,9 +189,31 @@ namespace ValdaLia.linngeneric {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://api.linnlive.com/generic")]
-    public partial class GenericTypedResponseOfArrayOfPaymentMethod : GenericResponse {
+    public partial class GenericTypedResponseOfArrayOfPaymentMethod {
+        
+        private bool isErrorField;
+        
+        private string errorField;
         
         private PaymentMethod[] dataObjField;
+        
+        public bool IsError {
+            get {
+                return this.isErrorField;
+            }
+            set {
+                this.isErrorField = value;
+            }
+        }
+        
+        public string Error {
+            get {
+                return this.errorField;
+            }
+            set {
+                this.errorField = value;
+            }
+        }
         
         public PaymentMethod[] DataObj {
             get {
@@ -222,9 +258,31 @@ namespace ValdaLia.linngeneric {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://api.linnlive.com/generic")]
-    public partial class GenericTypedResponseOfArrayOfOrderStatusType : GenericResponse {
+    public partial class GenericTypedResponseOfArrayOfOrderStatusType {
+        
+        private bool isErrorField;
+        
+        private string errorField;
         
         private OrderStatusType[] dataObjField;
+        
+        public bool IsError {
+            get {
+                return this.isErrorField;
+            }
+            set {
+                this.isErrorField = value;
+            }
+        }
+        
+        public string Error {
+            get {
+                return this.errorField;
+            }
+            set {
+                this.errorField = value;
+            }
+        }
         
         public OrderStatusType[] DataObj {
             get {
@@ -269,9 +327,31 @@ namespace ValdaLia.linngeneric {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://api.linnlive.com/generic")]
-    public partial class GenericTypedResponseOfListOfPurchaseOrderAuditType : GenericResponse {
+    public partial class GenericTypedResponseOfListOfPurchaseOrderAuditType {
+        
+        private bool isErrorField;
+        
+        private string errorField;
         
         private PurchaseOrderAuditType[] dataObjField;
+        
+        public bool IsError {
+            get {
+                return this.isErrorField;
+            }
+            set {
+                this.isErrorField = value;
+            }
+        }
+        
+        public string Error {
+            get {
+                return this.errorField;
+            }
+            set {
+                this.errorField = value;
+            }
+        }
         
         public PurchaseOrderAuditType[] DataObj {
             get {
