@@ -95,8 +95,8 @@ namespace ValdaLia.PO
         private void button1_Click(object sender, EventArgs e)
         {
             // Values must follow the column order set in the constructor: Type, Note, Tag,
-            // Includes. cbType.Text is the shown AuditDescription, not the AuditType value.
-            auditFilter.Rows.Add(cbType.Text,txtNote.Text,txtTag.Text,chkIncludes.Checked);
+            // Includes.
+            auditFilter.Rows.Add(cbType.SelectedValue,txtNote.Text,txtTag.Text,chkIncludes.Checked);
         }
 
         private void button3_Click(object sender, EventArgs e)
