@@ -71,7 +71,7 @@ namespace ValdaLia.Stubs
                 // Every operation takes the token first: a wrong one is refused with an error.
                 object result;
                 if ((string)args[0] != Services.Data.Token)
-                    result = Services.Error(Activator.CreateInstance(operation.ReturnType), "Invalid token");
+                    result = Services.Error(Activator.CreateInstance(operation.ReturnType), operation.Name + ": invalid token");
                 else
                     result = typeof(Services).GetMethod(operation.Name).Invoke(Services, args);
 
