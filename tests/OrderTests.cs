@@ -17,12 +17,6 @@ namespace ValdaLia.Tests
             Ui.Reset();
         }
 
-        static void Click(Form form, string button)
-        {
-            Ui.Get<Button>(form, button).PerformClick();
-            Application.DoEvents();
-        }
-
         static Main MainWindow(string token)
         {
             Main main = Ui.Show(new Main());
@@ -43,11 +37,11 @@ namespace ValdaLia.Tests
             using (Main main = MainWindow(Ui.Token))
             {
                 StringAssert.StartsWith(Ui.Url, Ui.Get<TextBox>(main, "txtURL").Text);
-                Ui.Modal(() => Click(main, "btnPOManager"), screen => Assert.IsInstanceOf<frmPOManager>(screen));
-                Ui.Modal(() => Click(main, "btnNewOrder"), screen => Assert.IsInstanceOf<AddNewOrder>(screen));
-                Click(main, "btnFind");
+                Ui.Modal(() => Ui.Click(main, "btnPOManager"), screen => Assert.IsInstanceOf<frmPOManager>(screen));
+                Ui.Modal(() => Ui.Click(main, "btnNewOrder"), screen => Assert.IsInstanceOf<AddNewOrder>(screen));
+                Ui.Click(main, "btnFind");
                 Ui.Select(Ui.Get<DataGridView>(main, "grid_orders"), "OrderId", 100);
-                Ui.Modal(() => Click(main, "btnEditOrder"), screen => Assert.AreEqual("Ann Smith", Ui.Get<TextBox>(screen, "txtName").Text));
+                Ui.Modal(() => Ui.Click(main, "btnEditOrder"), screen => Assert.AreEqual("Ann Smith", Ui.Get<TextBox>(screen, "txtName").Text));
                 CollectionAssert.IsEmpty(Ui.Messages);
             }
         }
@@ -58,7 +52,7 @@ namespace ValdaLia.Tests
             Assert.AreEqual("GetPoList: invalid token", Assert.Throws<Exception>(() => new frmPOManager(Ui.Url, "wrong")).Message);
             using (Main main = MainWindow("wrong"))
             {
-                Click(main, "btnFind");
+                Ui.Click(main, "btnFind");
                 CollectionAssert.AreEqual(new[] { "GetOrders: invalid token" }, Ui.Messages);
             }
         }
@@ -71,12 +65,12 @@ namespace ValdaLia.Tests
                 foreach (string lookupList in new[] { "cbShipping", "cbPackaging", "cbPayment", "cbStatus" })
                     Assert.AreEqual(2, Ui.Get<ComboBox>(form, lookupList).Items.Count, lookupList);
 
-                Ui.Modal(() => Click(form, "btnAddItem"), lookup =>
+                Ui.Modal(() => Ui.Click(form, "btnAddItem"), lookup =>
                 {
                     Ui.Get<ComboBox>(lookup, "cbSearchBy").SelectedItem = "Title";
                     Ui.Get<TextBox>(lookup, "txtSearch").Text = "blue";
-                    Click(lookup, "btnSearch");
-                    Click(lookup, "btnSelect");
+                    Ui.Click(lookup, "btnSearch");
+                    Ui.Click(lookup, "btnSelect");
                 });
 
                 // Editing the quantity recalculates the line: 3 x 4.75.
@@ -87,13 +81,13 @@ namespace ValdaLia.Tests
                 items.EndEdit();
                 Assert.AreEqual(14.25, ((OrderItem)items.Rows[0].DataBoundItem).CostIncTax);
 
-                Ui.Modal(() => Click(form, "btnOrderNotes"), notes =>
+                Ui.Modal(() => Ui.Click(form, "btnOrderNotes"), notes =>
                 {
                     Ui.Get<TextBox>(notes, "txtNote").Text = "Leave with neighbour";
-                    Click(notes, "btnAddNote");
-                    Click(notes, "btnSaveNotes");
+                    Ui.Click(notes, "btnAddNote");
+                    Ui.Click(notes, "btnSaveNotes");
                 });
-                Click(form, "btnCreateOrder");
+                Ui.Click(form, "btnCreateOrder");
                 CollectionAssert.AreEqual(new[] { "Order Saved Successfully" }, Ui.Messages);
             }
             galnevo.Order saved = Stored(101);
@@ -108,13 +102,13 @@ namespace ValdaLia.Tests
             using (Main main = MainWindow(Ui.Token))
             {
                 Ui.Get<TextBox>(main, "txtOrderId").Text = "100";
-                Click(main, "btnFind");
+                Ui.Click(main, "btnFind");
                 DataGridView orders = Ui.Get<DataGridView>(main, "grid_orders");
                 Ui.Select(orders, "OrderId", 100);
-                Ui.Modal(() => Click(main, "btnEditOrder"), edit =>
+                Ui.Modal(() => Ui.Click(main, "btnEditOrder"), edit =>
                 {
                     Ui.Get<TextBox>(edit, "txtName").Text = "Ann Jones";
-                    Click(edit, "btnCreateOrder");
+                    Ui.Click(edit, "btnCreateOrder");
                 });
                 CollectionAssert.AreEqual(new[] { "Order Saved Successfully" }, Ui.Messages);
                 CollectionAssert.AreEqual(new[] { "Ann Jones" }, Ui.Values(orders, "FullName"));
@@ -132,11 +126,11 @@ namespace ValdaLia.Tests
                 IList<galnevo.OrderNotes> handed = null;
                 notes.onChange += (sender, e) => handed = (IList<galnevo.OrderNotes>)sender;
                 Ui.Get<TextBox>(notes, "txtNote").Text = "Ring first";
-                Click(notes, "btnAddNote");
+                Ui.Click(notes, "btnAddNote");
                 DataGridView grid = Ui.Get<DataGridView>(notes, "dgvOrderNotes");
                 grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().First(r => ((galnevo.OrderNotes)r.DataBoundItem).Note == "Gift wrap").Cells["Note"];
-                Click(notes, "btnDeleteNote");
-                Click(notes, "btnSaveNotes");
+                Ui.Click(notes, "btnDeleteNote");
+                Ui.Click(notes, "btnSaveNotes");
                 Assert.AreEqual("Ring first", handed.Single().Note);
                 Assert.AreNotEqual(Guid.Empty, handed[0].pkOrderNoteId);
             }
@@ -147,7 +141,7 @@ namespace ValdaLia.Tests
         {
             using (Main main = MainWindow(Ui.Token))
             {
-                Click(main, "btnFind");
+                Ui.Click(main, "btnFind");
                 Ui.Select(Ui.Get<DataGridView>(main, "grid_orders"), "OrderId", 100);
                 ctrViewOrder view = Ui.Get<ctrViewOrder>(main, "viewOrder");
                 TabControl tabs = Ui.Get<TabControl>(view, "tabs");

@@ -20,12 +20,6 @@ namespace ValdaLia.Tests
             return Ui.Show(new frmPOManager(Ui.Url, Ui.Token));
         }
 
-        static void Click(Form form, string button)
-        {
-            Ui.Get<Button>(form, button).PerformClick();
-            Application.DoEvents();
-        }
-
         static object[] Listed(frmPOManager manager, string property = "ExternalInvoiceNumber")
         {
             return Ui.Values(Ui.Get<DataGridView>(manager, "grid_PO_list"), property).ToArray();
@@ -33,7 +27,7 @@ namespace ValdaLia.Tests
 
         static object[] Search(frmPOManager manager)
         {
-            Click(manager, "button3");
+            Ui.Click(manager, "button3");
             return Listed(manager);
         }
 
@@ -85,13 +79,13 @@ namespace ValdaLia.Tests
                 // An audit filter keeps the orders with (or, unticked, without) a matching entry.
                 Ui.Get<ComboBox>(manager, "cbType").SelectedValue = "CHECKED";
                 Ui.Get<CheckBox>(manager, "chkIncludes").Checked = true;
-                Click(manager, "button1");
+                Ui.Click(manager, "button1");
                 CollectionAssert.AreEqual(new[] { "PO-1002" }, Search(manager));
-                Click(manager, "button2");
+                Ui.Click(manager, "button2");
                 Ui.Get<CheckBox>(manager, "chkIncludes").Checked = false;
-                Click(manager, "button1");
+                Ui.Click(manager, "button1");
                 CollectionAssert.AreEqual(new[] { "PO-1001", "PO-1003" }, Search(manager));
-                Click(manager, "button2");
+                Ui.Click(manager, "button2");
                 CollectionAssert.AreEqual(new[] { "PO-1001", "PO-1002", "PO-1003" }, Search(manager));
             }
         }
@@ -102,7 +96,7 @@ namespace ValdaLia.Tests
             using (frmPOManager manager = Manager())
             {
                 Ui.Select(Ui.Get<DataGridView>(manager, "grid_PO_list"), "ExternalInvoiceNumber", "PO-1001");
-                Click(manager, "button4");
+                Ui.Click(manager, "button4");
                 CollectionAssert.AreEqual(new[] { "Lock Purchase Order PO-1001" }, Ui.Messages);
             }
             using (frmPOManager manager = Manager())
@@ -125,11 +119,11 @@ namespace ValdaLia.Tests
                     Ui.Get<CheckBox>(dialog, "chkSKU").Checked = true;
                     Ui.Get<ComboBox>(dialog, "cbSKU").SelectedValue = "MUG-RED";
                     Ui.Get<TextBox>(dialog, "txtQty").Text = "10";
-                    Click(dialog, "button1");
+                    Ui.Click(dialog, "button1");
                     // A line with no item key matches no item of the order.
                     Ui.Get<CheckBox>(dialog, "chkSKU").Checked = false;
-                    Click(dialog, "button1");
-                    Click(dialog, "button2");
+                    Ui.Click(dialog, "button1");
+                    Ui.Click(dialog, "button2");
 
                     PurchaseItemDeliveredResponse[] results = (PurchaseItemDeliveredResponse[])Ui.Get<DataGridView>(dialog, "grid_requestresponse").DataSource;
                     Assert.IsFalse(results[0].IsError);
@@ -155,10 +149,10 @@ namespace ValdaLia.Tests
                     Assert.AreEqual("PO-1002", Ui.Get<TextBox>(dialog, "txtPurchaseOrderNumber").Text);
                     Ui.Get<ComboBox>(dialog, "cbType").SelectedValue = "CHECKED";
                     Ui.Get<TextBox>(dialog, "txtNote").Text = "Rest arrived";
-                    Click(dialog, "button1");
+                    Ui.Click(dialog, "button1");
                     Ui.Get<TextBox>(dialog, "txtNote").Text = "Signed";
-                    Click(dialog, "button1");
-                    Click(dialog, "button2");
+                    Ui.Click(dialog, "button1");
+                    Ui.Click(dialog, "button2");
                 });
                 Ui.Select(list, "ExternalInvoiceNumber", "PO-1002");
                 CollectionAssert.AreEqual(new[] { "Raised", "Half arrived", "Rest arrived", "Signed" }, Ui.Values(Ui.Get<DataGridView>(manager, "grid_audit"), "Note"));

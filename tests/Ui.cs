@@ -68,6 +68,12 @@ namespace ValdaLia.Tests
             return (T)owner.GetType().GetField(field, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(owner);
         }
 
+        public static void Click(Form form, string button)
+        {
+            Get<Button>(form, button).PerformClick();
+            Application.DoEvents();
+        }
+
         public static T Show<T>(T form) where T : Form
         {
             form.Show();
