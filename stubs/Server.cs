@@ -29,6 +29,19 @@ namespace ValdaLia.Stubs
 
         public static Services Services;
 
+        // XmlSerializer makes a new serializer assembly for each instance built with an XmlRootAttribute,
+        // so one is kept per type, namespace and element name; requests are handled on one thread.
+        static readonly Dictionary<string, XmlSerializer> serializers = new Dictionary<string, XmlSerializer>();
+
+        static XmlSerializer Serializer(Type type, string element, string ns)
+        {
+            string key = type.FullName + " " + ns + " " + element;
+            XmlSerializer serializer;
+            if (!serializers.TryGetValue(key, out serializer))
+                serializers[key] = serializer = new XmlSerializer(type, new XmlRootAttribute(element) { Namespace = ns });
+            return serializer;
+        }
+
         static void Main(string[] args)
         {
             string prefix = args.Length > 0 ? args[0] : "http://127.0.0.1:8731/";
@@ -65,7 +78,7 @@ namespace ValdaLia.Stubs
                 {
                     XmlElement value = call[parameters[i].Name, ns];
                     if (value != null)
-                        args[i] = new XmlSerializer(parameters[i].ParameterType, new XmlRootAttribute(parameters[i].Name) { Namespace = ns }).Deserialize(new XmlNodeReader(value));
+                        args[i] = Serializer(parameters[i].ParameterType, parameters[i].Name, ns).Deserialize(new XmlNodeReader(value));
                 }
 
                 // Every operation takes the token first: a wrong one is refused with an error.
@@ -78,7 +91,7 @@ namespace ValdaLia.Stubs
                 Write(context, writer =>
                 {
                     writer.WriteStartElement(operation.Name + "Response", ns);
-                    new XmlSerializer(operation.ReturnType, new XmlRootAttribute(operation.Name + "Result") { Namespace = ns }).Serialize(writer, result);
+                    Serializer(operation.ReturnType, operation.Name + "Result", ns).Serialize(writer, result);
                     writer.WriteEndElement();
                 });
             }

@@ -50,7 +50,7 @@ namespace ValdaLia.Stubs
         }
 
         /// <summary>Sets IsError and Error on any of the services' response types.</summary>
-        public object Error(object response, string error)
+        public T Error<T>(T response, string error)
         {
             response.GetType().GetProperty("IsError").SetValue(response, true, null);
             response.GetType().GetProperty("Error").SetValue(response, error, null);
@@ -124,7 +124,7 @@ namespace ValdaLia.Stubs
         {
             PurchaseOrder order = purchaseOrders.Find(o => o.ExternalInvoiceNumber == PONumber);
             if (order == null)
-                return (PurchaseOrderListResponse)Error(new PurchaseOrderListResponse(), "Purchase order " + PONumber + " not found");
+                return Error(new PurchaseOrderListResponse(), "Purchase order " + PONumber + " not found");
             return new PurchaseOrderListResponse { poList = new[] { order } };
         }
 
@@ -137,7 +137,7 @@ namespace ValdaLia.Stubs
         {
             PurchaseOrder order = FindPurchaseOrder(request.IsSetpkPurchaseOrderId, request.pkPurchaseOrderId, request.IsSetPurchaseOrderNumber, request.PurchaseOrderNumber, request.IsSetSupplierReferenceNumber, request.SupplierReferenceNumber);
             if (order == null)
-                return (linnpo.GenericResponse)Error(new linnpo.GenericResponse(), "Purchase order not found");
+                return Error(new linnpo.GenericResponse(), "Purchase order not found");
             locked.Add(order.pkPurchaseID);
             return new linnpo.GenericResponse();
         }
@@ -176,7 +176,7 @@ namespace ValdaLia.Stubs
         {
             PurchaseOrderAuditItem unknown = items.FirstOrDefault(i => purchaseOrders.All(o => o.ExternalInvoiceNumber != i.PurchaseOrderNumber));
             if (unknown != null)
-                return (GenericTypedResponseOfListOfPurchaseOrderAuditItem)Error(new GenericTypedResponseOfListOfPurchaseOrderAuditItem(), "Purchase order " + unknown.PurchaseOrderNumber + " not found");
+                return Error(new GenericTypedResponseOfListOfPurchaseOrderAuditItem(), "Purchase order " + unknown.PurchaseOrderNumber + " not found");
             foreach (PurchaseOrderAuditItem item in items)
             {
                 PurchaseOrder order = purchaseOrders.Find(o => o.ExternalInvoiceNumber == item.PurchaseOrderNumber);
@@ -199,7 +199,7 @@ namespace ValdaLia.Stubs
         {
             int index = orders.FindIndex(o => o.pkOrderId == order.pkOrderId);
             if (index < 0)
-                return (galnevo.GenericResponse)Error(new galnevo.GenericResponse { ErrorNum = 1 }, "Order not found");
+                return Error(new galnevo.GenericResponse { ErrorNum = 1 }, "Order not found");
             orders[index] = order;
             return new galnevo.GenericResponse();
         }
