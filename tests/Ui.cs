@@ -112,7 +112,7 @@ namespace ValdaLia.Tests
         public static void Select(DataGridView grid, string property, object value)
         {
             grid.ClearSelection();
-            grid.Rows.Cast<DataGridViewRow>().First(r => Equals(r.DataBoundItem.GetType().GetProperty(property).GetValue(r.DataBoundItem, null), value)).Selected = true;
+            grid.Rows[Values(grid, property).ToList().IndexOf(value)].Selected = true;
             Application.DoEvents();
         }
 
