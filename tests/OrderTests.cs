@@ -107,6 +107,7 @@ namespace ValdaLia.Tests
                 Ui.Select(orders, "OrderId", 100);
                 Ui.Modal(() => Ui.Click(main, "btnEditOrder"), edit =>
                 {
+                    Assert.AreEqual("01.12.2026 14:30:00", Ui.Get<DateTimePicker>(edit, "dtpDate").Text);
                     Ui.Get<TextBox>(edit, "txtName").Text = "Ann Jones";
                     Ui.Click(edit, "btnCreateOrder");
                 });
@@ -114,6 +115,7 @@ namespace ValdaLia.Tests
                 CollectionAssert.AreEqual(new[] { "Ann Jones" }, Ui.Values(orders, "FullName"));
             }
             galnevo.Order saved = Stored(100);
+            Assert.AreEqual(12.5, saved.PostageCost);
             Assert.AreEqual("MUG-RED", saved.OrderItems.Single().SKU);
             Assert.AreEqual("Gift wrap", saved.OrderNotes.Single().Note);
         }

@@ -167,7 +167,7 @@ namespace ValdaLia
                 txtEmail.Text = editOrder.Email;
                 cbShipping.Text = editOrder.PostalServiceName;
                 cbPackaging.Text = editOrder.PackagingGroup;
-                mtxtPPCost.Text = editOrder.PostageCost.ToString();
+                mtxtPPCost.Text = editOrder.PostageCost.ToString("0.00").PadLeft(mtxtPPCost.Mask.Length);
                 txtTracking.Text = editOrder.ShippingTrackingNumber;
                 dtpDate.Value = editOrder.OrderDate;
                 txtReference.Text = editOrder.ReferenceNumber;
@@ -291,8 +291,8 @@ namespace ValdaLia
             newOrder.Email = txtEmail.Text;
 
             newOrder.CurrencyCode = txtCurrency.Text;
-            // The mask "0.00" allows a single digit before the point, so postage is limited to
-            // 0.00–9.99. Parsing uses the current culture, so a decimal comma setting would
+            // The mask "9990.00" allows up to four digits before the point, so postage is limited
+            // to 0.00–9999.99. Parsing uses the current culture, so a decimal comma setting would
             // misread the masked text.
             newOrder.PostageCost = double.Parse(mtxtPPCost.Text);
             newOrder.ShippingTrackingNumber = txtTracking.Text;
@@ -671,11 +671,11 @@ namespace ValdaLia
             // mtxtPPCost
             // 
             this.mtxtPPCost.Location = new System.Drawing.Point(129, 418);
-            this.mtxtPPCost.Mask = "0.00";
+            this.mtxtPPCost.Mask = "9990.00";
             this.mtxtPPCost.Name = "mtxtPPCost";
             this.mtxtPPCost.Size = new System.Drawing.Size(200, 20);
             this.mtxtPPCost.TabIndex = 23;
-            this.mtxtPPCost.Text = "000";
+            this.mtxtPPCost.Text = "   0.00";
             // 
             // txtTracking
             // 
@@ -793,7 +793,7 @@ namespace ValdaLia
             // 
             // dtpDate
             // 
-            this.dtpDate.CustomFormat = "dd.mm.yyyy hh:mm:ss";
+            this.dtpDate.CustomFormat = "dd.MM.yyyy HH:mm:ss";
             this.dtpDate.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dtpDate.Location = new System.Drawing.Point(131, 28);
             this.dtpDate.Name = "dtpDate";
