@@ -49,6 +49,10 @@ namespace ValdaLia.PO
             {
                 throw new Exception(resp.Error);
             }
+            if (resp2.IsError)
+            {
+                throw new Exception(resp2.Error);
+            }
 
             cbType.DisplayMember = "AuditDescription";
             cbType.ValueMember = "AuditType";
