@@ -153,7 +153,7 @@ namespace ValdaLia
             // 
             // dtpTimestamp
             // 
-            this.dtpTimestamp.CustomFormat = "dd.MM.yyyy hh:mm:ss";
+            this.dtpTimestamp.CustomFormat = "dd.MM.yyyy HH:mm:ss";
             this.dtpTimestamp.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dtpTimestamp.Location = new System.Drawing.Point(16, 39);
             this.dtpTimestamp.Name = "dtpTimestamp";
@@ -278,6 +278,7 @@ namespace ValdaLia
         {
             if (e.KeyChar == '\r')
             {
+                e.Handled = true;
                 btnAddNote.PerformClick();
                 dgvOrderNotes.Focus();
             }
