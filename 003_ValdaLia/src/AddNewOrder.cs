@@ -360,6 +360,11 @@ namespace ValdaLia
             {
                 components.Dispose();
             }
+            if (disposing)
+            {
+                lookup.Dispose();
+                notes.Dispose();
+            }
             base.Dispose(disposing);
         }
 

@@ -25,7 +25,8 @@ namespace ValdaLia
         {
             try
             {
-                create().ShowDialog();
+                using (Form screen = create())
+                    screen.ShowDialog();
             }
             catch (Exception ex)
             {
