@@ -206,22 +206,22 @@ namespace ValdaLia
         {
 
             OrderItem newOrderItem = new OrderItem();
-            renrovia.StockItem testItem = (renrovia.StockItem)sender;
+            renrovia.StockItem stockItem = (renrovia.StockItem)sender;
 
             // A new line always starts at quantity 1, so the line total equals the retail price
             // until the quantity cell is edited.
-            newOrderItem.OrderItemNumber = testItem.SKU;
-            newOrderItem.SKU = testItem.SKU;
-            newOrderItem.ItemTitle = testItem.ItemTitle;
+            newOrderItem.OrderItemNumber = stockItem.SKU;
+            newOrderItem.SKU = stockItem.SKU;
+            newOrderItem.ItemTitle = stockItem.ItemTitle;
             newOrderItem.RowId = Guid.NewGuid();
-            newOrderItem.UnitCost = testItem.RetailPrice;
+            newOrderItem.UnitCost = stockItem.RetailPrice;
             newOrderItem.Qty = 1;
-            newOrderItem.TaxRate = testItem.TaxRate;
-            newOrderItem.CostIncTax = testItem.RetailPrice;
+            newOrderItem.TaxRate = stockItem.TaxRate;
+            newOrderItem.CostIncTax = stockItem.RetailPrice;
 
             //Add the selected item to order
             foreach (OrderItem orderItem in orderitemList)
-                if (orderItem.SKU == testItem.SKU)
+                if (orderItem.SKU == stockItem.SKU)
                     return;
 
             orderitemList.Add(newOrderItem);

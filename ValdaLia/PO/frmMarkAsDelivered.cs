@@ -136,41 +136,41 @@ namespace ValdaLia.PO {
             cbSKU.DataSource = null;
             cbPurchaseItemId.DataSource = null;
 
-            PurchaseOrder test = null;
+            PurchaseOrder selectedOrder = null;
 
             // At most one key is checked, so at most one of these lookups sets the order.
             if (chkpkPurchaseOrderId.Checked && cbPurchaseOrderId.SelectedValue != null)
-                test = purchaseOrderList.Find(s => s.pkPurchaseID == (Guid)cbPurchaseOrderId.SelectedValue);
+                selectedOrder = purchaseOrderList.Find(s => s.pkPurchaseID == (Guid)cbPurchaseOrderId.SelectedValue);
 
             if (chkSupplierReferenceNumber.Checked && cbSupplierReference.SelectedValue != null)
-                test = purchaseOrderList.Find(s => s.SupplierReferenceNumber == cbSupplierReference.SelectedValue.ToString());
+                selectedOrder = purchaseOrderList.Find(s => s.SupplierReferenceNumber == cbSupplierReference.SelectedValue.ToString());
 
             if (chkPurchaseOrderNumber.Checked && cbPurchaseOrderNumber.SelectedValue != null)
-                test = purchaseOrderList.Find(s => s.ExternalInvoiceNumber == cbPurchaseOrderNumber.SelectedValue.ToString());
+                selectedOrder = purchaseOrderList.Find(s => s.ExternalInvoiceNumber == cbPurchaseOrderNumber.SelectedValue.ToString());
 
 
-            if (test != null) {
+            if (selectedOrder != null) {
 
                 // Items are fetched from the service only when the cached order has none, and are
                 // stored back on the order so later selections reuse them. An order whose items
                 // stay empty is fetched again each time.
-                if (test.items.Length == 0) {
-                    linnpo.purchaseorder api = new ValdaLia.linnpo.purchaseorder();
+                if (selectedOrder.items.Length == 0) {
+                    linnpo.purchaseorder api = new linnpo.purchaseorder();
                     api.Url = URL + "purchaseorder.asmx";
-                    linnpo.PurchaseOrderListResponse response = api.Get_PurchaseOrder(Token, test.ExternalInvoiceNumber);
+                    linnpo.PurchaseOrderListResponse response = api.Get_PurchaseOrder(Token, selectedOrder.ExternalInvoiceNumber);
                     // A service error ends the reload here, after the item boxes have been
                     // unbound, and the exception reaches the caller.
                     if (response.Error != null && response.Error != "") {
 
                         throw new Exception(response.Error);
                     }
-                    test.items = response.poList[0].items;
+                    selectedOrder.items = response.poList[0].items;
                     selectedItems.AddRange(response.poList[0].items);
                 } else {
-                    selectedItems.AddRange(test.items);
+                    selectedItems.AddRange(selectedOrder.items);
 
                 }
-                txtPurchaseOrderNumber.Text = test.ExternalInvoiceNumber;
+                txtPurchaseOrderNumber.Text = selectedOrder.ExternalInvoiceNumber;
 
             }
 
