@@ -22,7 +22,7 @@ namespace ValdaLia
         private TextBox txtAddress2;
         private Label lblAddress2;
         private TextBox txtAddress3;
-        private Label lvlAddress3;
+        private Label lblAddress3;
         private TextBox txtTown;
         private Label lblTown;
         private TextBox txtRegion;
@@ -379,7 +379,7 @@ namespace ValdaLia
             this.txtAddress2 = new System.Windows.Forms.TextBox();
             this.lblAddress2 = new System.Windows.Forms.Label();
             this.txtAddress3 = new System.Windows.Forms.TextBox();
-            this.lvlAddress3 = new System.Windows.Forms.Label();
+            this.lblAddress3 = new System.Windows.Forms.Label();
             this.txtTown = new System.Windows.Forms.TextBox();
             this.lblTown = new System.Windows.Forms.Label();
             this.txtRegion = new System.Windows.Forms.TextBox();
@@ -496,13 +496,13 @@ namespace ValdaLia
             this.txtAddress3.Size = new System.Drawing.Size(200, 20);
             this.txtAddress3.TabIndex = 9;
             // 
-            // lvlAddress3
+            // lblAddress3
             // 
-            this.lvlAddress3.Location = new System.Drawing.Point(23, 135);
-            this.lvlAddress3.Name = "lvlAddress3";
-            this.lvlAddress3.Size = new System.Drawing.Size(100, 13);
-            this.lvlAddress3.TabIndex = 8;
-            this.lvlAddress3.Text = "Address 3";
+            this.lblAddress3.Location = new System.Drawing.Point(23, 135);
+            this.lblAddress3.Name = "lblAddress3";
+            this.lblAddress3.Size = new System.Drawing.Size(100, 13);
+            this.lblAddress3.TabIndex = 8;
+            this.lblAddress3.Text = "Address 3";
             // 
             // txtTown
             // 
@@ -621,7 +621,7 @@ namespace ValdaLia
             this.groupBox1.Controls.Add(this.lblAddress2);
             this.groupBox1.Controls.Add(this.txtAddress2);
             this.groupBox1.Controls.Add(this.lblCountry);
-            this.groupBox1.Controls.Add(this.lvlAddress3);
+            this.groupBox1.Controls.Add(this.lblAddress3);
             this.groupBox1.Controls.Add(this.txtRegion);
             this.groupBox1.Controls.Add(this.txtAddress3);
             this.groupBox1.Controls.Add(this.lblRegion);

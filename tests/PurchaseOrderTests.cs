@@ -44,7 +44,7 @@ namespace ValdaLia.Tests
             using (frmPOManager manager = Manager())
             {
                 Ui.Select(Ui.Get<DataGridView>(manager, "grid_PO_list"), "ExternalInvoiceNumber", "PO-1001");
-                Assert.AreEqual("PO-1001", Ui.Get<GroupBox>(manager, "groupSelecedPO").Text);
+                Assert.AreEqual("PO-1001", Ui.Get<GroupBox>(manager, "groupSelectedPO").Text);
                 CollectionAssert.AreEqual(new[] { "MUG-RED", "MUG-BLUE" }, Ui.Values(Ui.Get<DataGridView>(manager, "grid_po_items"), "SKU"));
                 CollectionAssert.AreEqual(new[] { "CREATED" }, Ui.Values(Ui.Get<DataGridView>(manager, "grid_audit"), "AuditType"));
                 CollectionAssert.AreEqual(new[] { "Deliver to back door" }, Ui.Values(Ui.Get<DataGridView>(manager, "grid_notes"), "Note"));

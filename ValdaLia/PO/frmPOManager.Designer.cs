@@ -62,7 +62,7 @@ namespace ValdaLia.PO
             this.DateOfPurchase = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.Status = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.LocationName = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.groupSelecedPO = new System.Windows.Forms.GroupBox();
+            this.groupSelectedPO = new System.Windows.Forms.GroupBox();
             this.grid_po_items = new System.Windows.Forms.DataGridView();
             this.grid_audit = new System.Windows.Forms.DataGridView();
             this.grid_notes = new System.Windows.Forms.DataGridView();
@@ -76,7 +76,7 @@ namespace ValdaLia.PO
             ((System.ComponentModel.ISupportInitialize)(this.grid_auditFilter)).BeginInit();
             this.groupBox2.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.grid_PO_list)).BeginInit();
-            this.groupSelecedPO.SuspendLayout();
+            this.groupSelectedPO.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.grid_po_items)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.grid_audit)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.grid_notes)).BeginInit();
@@ -439,14 +439,14 @@ namespace ValdaLia.PO
             this.LocationName.Name = "LocationName";
             this.LocationName.ReadOnly = true;
             // 
-            // groupSelecedPO
+            // groupSelectedPO
             // 
-            this.groupSelecedPO.Controls.Add(this.grid_PO_list);
-            this.groupSelecedPO.Location = new System.Drawing.Point(430, 2);
-            this.groupSelecedPO.Name = "groupSelecedPO";
-            this.groupSelecedPO.Size = new System.Drawing.Size(557, 210);
-            this.groupSelecedPO.TabIndex = 1;
-            this.groupSelecedPO.TabStop = false;
+            this.groupSelectedPO.Controls.Add(this.grid_PO_list);
+            this.groupSelectedPO.Location = new System.Drawing.Point(430, 2);
+            this.groupSelectedPO.Name = "groupSelectedPO";
+            this.groupSelectedPO.Size = new System.Drawing.Size(557, 210);
+            this.groupSelectedPO.TabIndex = 1;
+            this.groupSelectedPO.TabStop = false;
             // 
             // grid_po_items
             // 
@@ -532,7 +532,7 @@ namespace ValdaLia.PO
             this.Controls.Add(this.grid_notes);
             this.Controls.Add(this.grid_audit);
             this.Controls.Add(this.grid_po_items);
-            this.Controls.Add(this.groupSelecedPO);
+            this.Controls.Add(this.groupSelectedPO);
             this.Controls.Add(this.groupBox1);
             this.Controls.Add(this.menuStrip1);
             this.MainMenuStrip = this.menuStrip1;
@@ -546,7 +546,7 @@ namespace ValdaLia.PO
             this.groupBox2.ResumeLayout(false);
             this.groupBox2.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.grid_PO_list)).EndInit();
-            this.groupSelecedPO.ResumeLayout(false);
+            this.groupSelectedPO.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.grid_po_items)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.grid_audit)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.grid_notes)).EndInit();
@@ -561,7 +561,7 @@ namespace ValdaLia.PO
 
         private System.Windows.Forms.GroupBox groupBox1;
         private System.Windows.Forms.DataGridView grid_PO_list;
-        private System.Windows.Forms.GroupBox groupSelecedPO;
+        private System.Windows.Forms.GroupBox groupSelectedPO;
         private System.Windows.Forms.DataGridView grid_po_items;
         private System.Windows.Forms.DataGridView grid_audit;
         private System.Windows.Forms.DataGridView grid_notes;

@@ -76,7 +76,7 @@ namespace ValdaLia.PO
                 linnpo.PurchaseOrderListResponse resp = poObj.Get_PurchaseOrder(Token, item.ExternalInvoiceNumber);
 
                 grid_po_items.DataSource = resp.poList[0].items;
-                groupSelecedPO.Text = resp.poList[0].ExternalInvoiceNumber;
+                groupSelectedPO.Text = resp.poList[0].ExternalInvoiceNumber;
 
                 grid_audit.DataSource = resp.poList[0].AuditItems;
                 grid_notes.DataSource = resp.poList[0].Notes;
