@@ -320,7 +320,7 @@ namespace ValdaLia
             newOrder.OrderNotes = newOrderNotes;
 
 
-            GenericResponse response = new GenericResponse();
+            GenericResponse response;
 
 
             // In edit mode both identifiers are copied from the loaded order so the service
