@@ -253,6 +253,18 @@ namespace ValdaLia
             }
         }
 
+        private void mtxtPPCost_KeyDown(object sender, KeyEventArgs e)
+        {
+            // The mask fills from the left and refuses '.' at an optional digit, so at '.' the digits
+            // typed so far move up to the point and the caret goes past it: 4.20 is not read as 420.
+            if (e.KeyCode != Keys.OemPeriod && e.KeyCode != Keys.Decimal)
+                return;
+            int point = mtxtPPCost.Mask.IndexOf('.');
+            mtxtPPCost.Text = mtxtPPCost.Text.Split('.')[0].Trim().PadLeft(point) + ".";
+            mtxtPPCost.SelectionStart = point + 1;
+            e.SuppressKeyPress = true;
+        }
+
         private void btnDropItem_Click(object sender, EventArgs e)
         {
             // Nothing is removed when no row is current, for example when the grid is empty.
@@ -681,6 +693,7 @@ namespace ValdaLia
             this.mtxtPPCost.Size = new System.Drawing.Size(200, 20);
             this.mtxtPPCost.TabIndex = 23;
             this.mtxtPPCost.Text = "   0.00";
+            this.mtxtPPCost.KeyDown += new System.Windows.Forms.KeyEventHandler(this.mtxtPPCost_KeyDown);
             // 
             // txtTracking
             // 

@@ -87,10 +87,15 @@ namespace ValdaLia.Tests
                     Ui.Click(notes, "btnAddNote");
                     Ui.Click(notes, "btnSaveNotes");
                 });
+                // The postage box is selected and typed into: the digits before the point stay before it.
+                MaskedTextBox postage = Ui.Get<MaskedTextBox>(form, "mtxtPPCost");
+                postage.SelectAll();
+                Ui.Type(postage, "4.20");
                 Ui.Click(form, "btnCreateOrder");
                 CollectionAssert.AreEqual(new[] { "Order Saved Successfully" }, Ui.Messages);
             }
             galnevo.Order saved = Stored(101);
+            Assert.AreEqual(4.2, saved.PostageCost);
             Assert.AreEqual("MUG-BLUE", saved.OrderItems.Single().SKU);
             Assert.AreEqual(3, saved.OrderItems[0].Qty);
             Assert.AreEqual("Leave with neighbour", saved.OrderNotes.Single().Note);

@@ -74,6 +74,19 @@ namespace ValdaLia.Tests
             Application.DoEvents();
         }
 
+        /// <summary>Types digits and '.' into a control key by key, each key as its key-down and character messages.</summary>
+        public static void Type(Control control, string keys)
+        {
+            control.Focus();
+            MethodInfo wndProc = control.GetType().GetMethod("WndProc", BindingFlags.NonPublic | BindingFlags.Instance);
+            foreach (char key in keys)
+            {
+                wndProc.Invoke(control, new object[] { Message.Create(control.Handle, 0x0100, (IntPtr)(key == '.' ? (int)Keys.OemPeriod : key), IntPtr.Zero) });
+                wndProc.Invoke(control, new object[] { Message.Create(control.Handle, 0x0102, (IntPtr)key, IntPtr.Zero) });
+            }
+            Application.DoEvents();
+        }
+
         public static T Show<T>(T form) where T : Form
         {
             form.Show();
