@@ -256,11 +256,13 @@ namespace ValdaLia
         private void mtxtPPCost_KeyDown(object sender, KeyEventArgs e)
         {
             // The mask fills from the left and refuses '.' at an optional digit, so at '.' the digits
-            // typed so far move up to the point and the caret goes past it: 4.20 is not read as 420.
+            // typed before the caret move up to the point and the caret goes past it: 4.20 is not
+            // read as 420.
             if (e.KeyCode != Keys.OemPeriod && e.KeyCode != Keys.Decimal)
                 return;
             int point = mtxtPPCost.Mask.IndexOf('.');
-            mtxtPPCost.Text = mtxtPPCost.Text.Split('.')[0].Trim().PadLeft(point) + ".";
+            string whole = mtxtPPCost.Text.Split('.')[0];
+            mtxtPPCost.Text = whole.Substring(0, Math.Min(mtxtPPCost.SelectionStart, whole.Length)).Replace(" ", "").PadLeft(point) + ".";
             mtxtPPCost.SelectionStart = point + 1;
             e.SuppressKeyPress = true;
         }

@@ -87,9 +87,9 @@ namespace ValdaLia.Tests
                     Ui.Click(notes, "btnAddNote");
                     Ui.Click(notes, "btnSaveNotes");
                 });
-                // The postage box is selected and typed into: the digits before the point stay before it.
+                // The postage box is entered at its start, as Tab leaves it, and typed into over its 0.00.
                 MaskedTextBox postage = Ui.Get<MaskedTextBox>(form, "mtxtPPCost");
-                postage.SelectAll();
+                postage.Select(0, 0);
                 Ui.Type(postage, "4.20");
                 Ui.Click(form, "btnCreateOrder");
                 CollectionAssert.AreEqual(new[] { "Order Saved Successfully" }, Ui.Messages);
